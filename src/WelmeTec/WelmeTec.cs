@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace ZenveZa {
+	public enum GameStateType {
+		Playing,
+		GameOver,
+		Victory
+	}
+
+	public interface IWaveManager {
+		void StartWave();
+	}
+}
