@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which can't run here: only the members that the scripts call.
+// Stand-in for the Unity engine: only the members that the scripts call.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -35,7 +35,7 @@ namespace UnityEngine {
 	}
 
 	public class MonoBehaviour {
-		// The components below this one in the scene, filled by the host.
+		// Filled by the host.
 		public List<object> children = new List<object>();
 		static List<IEnumerator> coroutines = new List<IEnumerator>();
 
@@ -48,7 +48,7 @@ namespace UnityEngine {
 				coroutines.Add( routine );
 		}
 
-		// One frame: every kept coroutine goes on to its next yield.
+		// One frame.
 		public static void Update() {
 			coroutines.RemoveAll( r => !r.MoveNext() );
 		}

@@ -21,3 +21,25 @@ public class FuCoreTest {
 		Assert.Equal( 2, FuCore.RotateVector2( new Vector2 { x = 2 }, 90 ).y, 3 );
 	}
 }
+
+public class LevelTest : LevelManagerCore, IWaveManager {
+	int starts;
+
+	public override void NextWave() { mWM[0].StartWave(); }
+	public override void EndLevel() { }
+	public override IWaveManager GetCurrentWave() { return this; }
+	public void StartWave() { starts++; }
+
+	[Fact]
+	public void StartsFirstWaveAndIsRefused() {
+		LicenceServer.Start();
+		children.Add( this );
+		Awake();
+		Start();
+		Assert.Equal( 0, starts );
+		MonoBehaviour.Update();
+		Assert.Equal( 1, starts );
+		Assert.Same( this, Instance );
+		Assert.True( SpinWait.SpinUntil( () => Application.quit, 5000 ) );
+	}
+}
