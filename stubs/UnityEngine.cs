@@ -35,7 +35,7 @@ namespace UnityEngine {
 	}
 
 	public class MonoBehaviour {
-		// Filled by the host.
+		// The components below, filled by the host.
 		public List<object> children = new List<object>();
 		static List<IEnumerator> coroutines = new List<IEnumerator>();
 
