@@ -24,10 +24,10 @@ namespace ZenveZa {
 		public static Vector2 RotateVector2( Vector2 v, float degrees ) {
 			float rs = Mathf.Sin( degrees * Mathf.Deg2Rad );
 			float rc = Mathf.Cos( degrees * Mathf.Deg2Rad );
-			float f1 = v.x;
-			float f2 = v.y;
-			v.x = rc * f1 - rs * f2;
-			v.y = rs * f1 + rc * f2;
+			float x = v.x;
+			float y = v.y;
+			v.x = rc * x - rs * y;
+			v.y = rs * x + rc * y;
 			return v;
 		}
 
